@@ -1,0 +1,1316 @@
+namespace test {
+    using System.Xml.Serialization;
+    using System;
+    using System.Diagnostics;
+    using System.Web.Services;
+    using System.ComponentModel;
+    using System.Web.Services.Protocols;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://siebel.com/services/MSL_partyUpdateNotificationRequest/1.1")]
+    public partial class MessageCustomerIdentifier {
+        
+        private string rBPartyIdentTypeField;
+        
+        private System.Nullable<bool> rBPartyIdUniqueFlagField;
+        
+        private bool rBPartyIdUniqueFlagFieldSpecified;
+        
+        private string rBIdentifierValueField;
+        
+        private System.DateTime lastUpdatedField;
+        
+        private string lastUpdatedByField;
+        
+        private bool deleteFlagField;
+        
+        private bool deleteFlagFieldSpecified;
+        
+        public string RBPartyIdentType {
+            get {
+                return this.rBPartyIdentTypeField;
+            }
+            set {
+                this.rBPartyIdentTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> RBPartyIdUniqueFlag {
+            get {
+                return this.rBPartyIdUniqueFlagField;
+            }
+            set {
+                this.rBPartyIdUniqueFlagField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RBPartyIdUniqueFlagSpecified {
+            get {
+                return this.rBPartyIdUniqueFlagFieldSpecified;
+            }
+            set {
+                this.rBPartyIdUniqueFlagFieldSpecified = value;
+            }
+        }
+        
+        public string RBIdentifierValue {
+            get {
+                return this.rBIdentifierValueField;
+            }
+            set {
+                this.rBIdentifierValueField = value;
+            }
+        }
+        
+        public System.DateTime LastUpdated {
+            get {
+                return this.lastUpdatedField;
+            }
+            set {
+                this.lastUpdatedField = value;
+            }
+        }
+        
+        public string LastUpdatedBy {
+            get {
+                return this.lastUpdatedByField;
+            }
+            set {
+                this.lastUpdatedByField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool DeleteFlag {
+            get {
+                return this.deleteFlagField;
+            }
+            set {
+                this.deleteFlagField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DeleteFlagSpecified {
+            get {
+                return this.deleteFlagFieldSpecified;
+            }
+            set {
+                this.deleteFlagFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://siebel.com/services/MSL_partyUpdateNotificationResponse/1.1")]
+    public abstract partial class TifCommon {
+        
+        private string rESULT_CODEField;
+        
+        private string eRROR_CODEField;
+        
+        private string eRROR_DESCField;
+
+        public string RESULT_CODE {
+            get {
+                return this.rESULT_CODEField;
+            }
+            set {
+                this.rESULT_CODEField = value;
+            }
+        }
+
+        public string ERROR_CODE {
+            get {
+                return this.eRROR_CODEField;
+            }
+            set {
+                this.eRROR_CODEField = value;
+            }
+        }
+
+        public string ERROR_DESC {
+            get {
+                return this.eRROR_DESCField;
+            }
+            set {
+                this.eRROR_DESCField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://siebel.com/services/MSL_partyUpdateNotificationRequest/1.1")]
+    public partial class MessageCustomerCUTAddress {
+        
+        private string idField;
+        
+        private string rBAddressTypeField;
+        
+        private string addressNameField;
+        
+        private string rBAddresseeField;
+        
+        private string rBAddAddressInfoField;
+        
+        private string streetAddressField;
+        
+        private string rBStreetNumberField;
+        
+        private string cityField;
+        
+        private string postalCodeField;
+        
+        private string countryField;
+        
+        private string addrDescriptionField;
+        
+        private System.Nullable<bool> activeFlagField;
+        
+        private bool activeFlagFieldSpecified;
+        
+        private bool rBPreferredField;
+        
+        private string rBClassificationField;
+        
+        private System.DateTime lastUpdatedField;
+        
+        private string lastUpdatedByField;
+        
+        private bool deleteFlagField;
+        
+        private bool deleteFlagFieldSpecified;
+        
+        public string Id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public string RBAddressType {
+            get {
+                return this.rBAddressTypeField;
+            }
+            set {
+                this.rBAddressTypeField = value;
+            }
+        }
+        
+        public string AddressName {
+            get {
+                return this.addressNameField;
+            }
+            set {
+                this.addressNameField = value;
+            }
+        }
+        
+        public string RBAddressee {
+            get {
+                return this.rBAddresseeField;
+            }
+            set {
+                this.rBAddresseeField = value;
+            }
+        }
+        
+        public string RBAddAddressInfo {
+            get {
+                return this.rBAddAddressInfoField;
+            }
+            set {
+                this.rBAddAddressInfoField = value;
+            }
+        }
+        
+        public string StreetAddress {
+            get {
+                return this.streetAddressField;
+            }
+            set {
+                this.streetAddressField = value;
+            }
+        }
+        
+        public string RBStreetNumber {
+            get {
+                return this.rBStreetNumberField;
+            }
+            set {
+                this.rBStreetNumberField = value;
+            }
+        }
+        
+        public string City {
+            get {
+                return this.cityField;
+            }
+            set {
+                this.cityField = value;
+            }
+        }
+        
+        public string PostalCode {
+            get {
+                return this.postalCodeField;
+            }
+            set {
+                this.postalCodeField = value;
+            }
+        }
+        
+        public string Country {
+            get {
+                return this.countryField;
+            }
+            set {
+                this.countryField = value;
+            }
+        }
+        
+        public string AddrDescription {
+            get {
+                return this.addrDescriptionField;
+            }
+            set {
+                this.addrDescriptionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> ActiveFlag {
+            get {
+                return this.activeFlagField;
+            }
+            set {
+                this.activeFlagField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ActiveFlagSpecified {
+            get {
+                return this.activeFlagFieldSpecified;
+            }
+            set {
+                this.activeFlagFieldSpecified = value;
+            }
+        }
+        
+        public bool RBPreferred {
+            get {
+                return this.rBPreferredField;
+            }
+            set {
+                this.rBPreferredField = value;
+            }
+        }
+        
+        public string RBClassification {
+            get {
+                return this.rBClassificationField;
+            }
+            set {
+                this.rBClassificationField = value;
+            }
+        }
+        
+        public System.DateTime LastUpdated {
+            get {
+                return this.lastUpdatedField;
+            }
+            set {
+                this.lastUpdatedField = value;
+            }
+        }
+        
+        public string LastUpdatedBy {
+            get {
+                return this.lastUpdatedByField;
+            }
+            set {
+                this.lastUpdatedByField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool DeleteFlag {
+            get {
+                return this.deleteFlagField;
+            }
+            set {
+                this.deleteFlagField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DeleteFlagSpecified {
+            get {
+                return this.deleteFlagFieldSpecified;
+            }
+            set {
+                this.deleteFlagFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://siebel.com/services/MSL_partyUpdateNotificationRequest/1.1")]
+    public partial class MessageCustomerRBCustomerCommunication {
+        
+        private string idField;
+        
+        private string rBMediumTypeField;
+        
+        private string rBContactNumberTypeField;
+        
+        private string rBContactNumberNameField;
+        
+        private string rBPhoneField;
+        
+        private string rBEmailAddressTypeField;
+        
+        private string rBEmailAddressNameField;
+        
+        private string rBEmailAddressField;
+        
+        private string rBCommentField;
+        
+        private System.Nullable<bool> rBUndeliverableFlagField;
+        
+        private bool rBUndeliverableFlagFieldSpecified;
+        
+        private bool rBPreferredFlagField;
+        
+        private string rBSubtypeField;
+        
+        private string rBClassificationField;
+        
+        private string rBPaymentField;
+        
+        private System.DateTime lastUpdatedField;
+        
+        private string lastUpdatedByField;
+        
+        private bool deleteFlagField;
+        
+        private bool deleteFlagFieldSpecified;
+        
+        public string Id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public string RBMediumType {
+            get {
+                return this.rBMediumTypeField;
+            }
+            set {
+                this.rBMediumTypeField = value;
+            }
+        }
+        
+        public string RBContactNumberType {
+            get {
+                return this.rBContactNumberTypeField;
+            }
+            set {
+                this.rBContactNumberTypeField = value;
+            }
+        }
+        
+        public string RBContactNumberName {
+            get {
+                return this.rBContactNumberNameField;
+            }
+            set {
+                this.rBContactNumberNameField = value;
+            }
+        }
+        
+        public string RBPhone {
+            get {
+                return this.rBPhoneField;
+            }
+            set {
+                this.rBPhoneField = value;
+            }
+        }
+        
+        public string RBEmailAddressType {
+            get {
+                return this.rBEmailAddressTypeField;
+            }
+            set {
+                this.rBEmailAddressTypeField = value;
+            }
+        }
+        
+        public string RBEmailAddressName {
+            get {
+                return this.rBEmailAddressNameField;
+            }
+            set {
+                this.rBEmailAddressNameField = value;
+            }
+        }
+        
+        public string RBEmailAddress {
+            get {
+                return this.rBEmailAddressField;
+            }
+            set {
+                this.rBEmailAddressField = value;
+            }
+        }
+        
+        public string RBComment {
+            get {
+                return this.rBCommentField;
+            }
+            set {
+                this.rBCommentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> RBUndeliverableFlag {
+            get {
+                return this.rBUndeliverableFlagField;
+            }
+            set {
+                this.rBUndeliverableFlagField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RBUndeliverableFlagSpecified {
+            get {
+                return this.rBUndeliverableFlagFieldSpecified;
+            }
+            set {
+                this.rBUndeliverableFlagFieldSpecified = value;
+            }
+        }
+        
+        public bool RBPreferredFlag {
+            get {
+                return this.rBPreferredFlagField;
+            }
+            set {
+                this.rBPreferredFlagField = value;
+            }
+        }
+        
+        public string RBSubtype {
+            get {
+                return this.rBSubtypeField;
+            }
+            set {
+                this.rBSubtypeField = value;
+            }
+        }
+        
+        public string RBClassification {
+            get {
+                return this.rBClassificationField;
+            }
+            set {
+                this.rBClassificationField = value;
+            }
+        }
+        
+        public string RBPayment {
+            get {
+                return this.rBPaymentField;
+            }
+            set {
+                this.rBPaymentField = value;
+            }
+        }
+        
+        public System.DateTime LastUpdated {
+            get {
+                return this.lastUpdatedField;
+            }
+            set {
+                this.lastUpdatedField = value;
+            }
+        }
+        
+        public string LastUpdatedBy {
+            get {
+                return this.lastUpdatedByField;
+            }
+            set {
+                this.lastUpdatedByField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool DeleteFlag {
+            get {
+                return this.deleteFlagField;
+            }
+            set {
+                this.deleteFlagField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DeleteFlagSpecified {
+            get {
+                return this.deleteFlagFieldSpecified;
+            }
+            set {
+                this.deleteFlagFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://siebel.com/services/MSL_partyUpdateNotificationRequest/1.1")]
+    public partial class MessageCustomerRBCustomerDocument {
+        
+        private string idField;
+        
+        private string rBDocTypeField;
+        
+        private string rBDocIdentifierField;
+        
+        private string rBCountryofIssuerField;
+        
+        private string rBIssuerField;
+        
+        private System.DateTime rBValidfromDateField;
+        
+        private System.DateTime rBValidtoDateField;
+        
+        private string rBCommentField;
+        
+        private System.Nullable<bool> rBUnacceptableFlagField;
+        
+        private bool rBUnacceptableFlagFieldSpecified;
+        
+        private string rBCBLChkStatField;
+        
+        private System.Nullable<System.DateTime> rBCBLChkDateField;
+        
+        private bool rBCBLChkDateFieldSpecified;
+        
+        private System.DateTime lastUpdatedField;
+        
+        private string lastUpdatedByField;
+        
+        private bool deleteFlagField;
+        
+        private bool deleteFlagFieldSpecified;
+        
+        public string Id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public string RBDocType {
+            get {
+                return this.rBDocTypeField;
+            }
+            set {
+                this.rBDocTypeField = value;
+            }
+        }
+        
+        public string RBDocIdentifier {
+            get {
+                return this.rBDocIdentifierField;
+            }
+            set {
+                this.rBDocIdentifierField = value;
+            }
+        }
+        
+        public string RBCountryofIssuer {
+            get {
+                return this.rBCountryofIssuerField;
+            }
+            set {
+                this.rBCountryofIssuerField = value;
+            }
+        }
+        
+        public string RBIssuer {
+            get {
+                return this.rBIssuerField;
+            }
+            set {
+                this.rBIssuerField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime RBValidfromDate {
+            get {
+                return this.rBValidfromDateField;
+            }
+            set {
+                this.rBValidfromDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime RBValidtoDate {
+            get {
+                return this.rBValidtoDateField;
+            }
+            set {
+                this.rBValidtoDateField = value;
+            }
+        }
+        
+        public string RBComment {
+            get {
+                return this.rBCommentField;
+            }
+            set {
+                this.rBCommentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> RBUnacceptableFlag {
+            get {
+                return this.rBUnacceptableFlagField;
+            }
+            set {
+                this.rBUnacceptableFlagField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RBUnacceptableFlagSpecified {
+            get {
+                return this.rBUnacceptableFlagFieldSpecified;
+            }
+            set {
+                this.rBUnacceptableFlagFieldSpecified = value;
+            }
+        }
+        
+        public string RBCBLChkStat {
+            get {
+                return this.rBCBLChkStatField;
+            }
+            set {
+                this.rBCBLChkStatField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", IsNullable=true)]
+        public System.Nullable<System.DateTime> RBCBLChkDate {
+            get {
+                return this.rBCBLChkDateField;
+            }
+            set {
+                this.rBCBLChkDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RBCBLChkDateSpecified {
+            get {
+                return this.rBCBLChkDateFieldSpecified;
+            }
+            set {
+                this.rBCBLChkDateFieldSpecified = value;
+            }
+        }
+        
+        public System.DateTime LastUpdated {
+            get {
+                return this.lastUpdatedField;
+            }
+            set {
+                this.lastUpdatedField = value;
+            }
+        }
+        
+        public string LastUpdatedBy {
+            get {
+                return this.lastUpdatedByField;
+            }
+            set {
+                this.lastUpdatedByField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool DeleteFlag {
+            get {
+                return this.deleteFlagField;
+            }
+            set {
+                this.deleteFlagField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DeleteFlagSpecified {
+            get {
+                return this.deleteFlagFieldSpecified;
+            }
+            set {
+                this.deleteFlagFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://siebel.com/services/MSL_partyUpdateNotificationRequest/1.1")]
+    public partial class MessageCustomerPartyCategory {
+        
+        private string idField;
+        
+        private string rBTypeField;
+        
+        private string rBCategorizationField;
+        
+        private string rBValueField;
+        
+        private string rBCommentField;
+        
+        private System.DateTime rBValidFromField;
+        
+        private System.Nullable<System.DateTime> rBValidToField;
+        
+        private bool rBValidToFieldSpecified;
+        
+        private string rBRowTypeField;
+        
+        private System.DateTime lastUpdatedField;
+        
+        private string lastUpdatedByField;
+        
+        private bool deleteFlagField;
+        
+        private bool deleteFlagFieldSpecified;
+        
+        public string Id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public string RBType {
+            get {
+                return this.rBTypeField;
+            }
+            set {
+                this.rBTypeField = value;
+            }
+        }
+        
+        public string RBCategorization {
+            get {
+                return this.rBCategorizationField;
+            }
+            set {
+                this.rBCategorizationField = value;
+            }
+        }
+        
+        public string RBValue {
+            get {
+                return this.rBValueField;
+            }
+            set {
+                this.rBValueField = value;
+            }
+        }
+        
+        public string RBComment {
+            get {
+                return this.rBCommentField;
+            }
+            set {
+                this.rBCommentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime RBValidFrom {
+            get {
+                return this.rBValidFromField;
+            }
+            set {
+                this.rBValidFromField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", IsNullable=true)]
+        public System.Nullable<System.DateTime> RBValidTo {
+            get {
+                return this.rBValidToField;
+            }
+            set {
+                this.rBValidToField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RBValidToSpecified {
+            get {
+                return this.rBValidToFieldSpecified;
+            }
+            set {
+                this.rBValidToFieldSpecified = value;
+            }
+        }
+        
+        public string RBRowType {
+            get {
+                return this.rBRowTypeField;
+            }
+            set {
+                this.rBRowTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime LastUpdated {
+            get {
+                return this.lastUpdatedField;
+            }
+            set {
+                this.lastUpdatedField = value;
+            }
+        }
+        
+        public string LastUpdatedBy {
+            get {
+                return this.lastUpdatedByField;
+            }
+            set {
+                this.lastUpdatedByField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool DeleteFlag {
+            get {
+                return this.deleteFlagField;
+            }
+            set {
+                this.deleteFlagField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DeleteFlagSpecified {
+            get {
+                return this.deleteFlagFieldSpecified;
+            }
+            set {
+                this.deleteFlagFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://siebel.com/services/MSL_partyUpdateNotificationRequest/1.1")]
+    public partial class MessageCustomerPosition {
+        
+        private string rBCareTypeField;
+        
+        private System.Nullable<bool> rBProfitabilityRelevantFlagField;
+        
+        private bool rBProfitabilityRelevantFlagFieldSpecified;
+        
+        private string rBCommentField;
+        
+        private string divisionField;
+        
+        private string positionTypeField;
+        
+        private string rBSerialField;
+        
+        private string rBEmployeeNumberField;
+        
+        private string rBUserIDField;
+        
+        private string activeFirstNameField;
+        
+        private string activeLastNameField;
+        
+        private System.DateTime lastUpdatedField;
+        
+        private string lastUpdatedByField;
+        
+        private bool deleteFlagField;
+        
+        private bool deleteFlagFieldSpecified;
+        
+        public string RBCareType {
+            get {
+                return this.rBCareTypeField;
+            }
+            set {
+                this.rBCareTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> RBProfitabilityRelevantFlag {
+            get {
+                return this.rBProfitabilityRelevantFlagField;
+            }
+            set {
+                this.rBProfitabilityRelevantFlagField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RBProfitabilityRelevantFlagSpecified {
+            get {
+                return this.rBProfitabilityRelevantFlagFieldSpecified;
+            }
+            set {
+                this.rBProfitabilityRelevantFlagFieldSpecified = value;
+            }
+        }
+        
+        public string RBComment {
+            get {
+                return this.rBCommentField;
+            }
+            set {
+                this.rBCommentField = value;
+            }
+        }
+        
+        public string Division {
+            get {
+                return this.divisionField;
+            }
+            set {
+                this.divisionField = value;
+            }
+        }
+        
+        public string PositionType {
+            get {
+                return this.positionTypeField;
+            }
+            set {
+                this.positionTypeField = value;
+            }
+        }
+        
+        public string RBSerial {
+            get {
+                return this.rBSerialField;
+            }
+            set {
+                this.rBSerialField = value;
+            }
+        }
+        
+        public string RBEmployeeNumber {
+            get {
+                return this.rBEmployeeNumberField;
+            }
+            set {
+                this.rBEmployeeNumberField = value;
+            }
+        }
+        
+        public string RBUserID {
+            get {
+                return this.rBUserIDField;
+            }
+            set {
+                this.rBUserIDField = value;
+            }
+        }
+        
+        public string ActiveFirstName {
+            get {
+                return this.activeFirstNameField;
+            }
+            set {
+                this.activeFirstNameField = value;
+            }
+        }
+        
+        public string ActiveLastName {
+            get {
+                return this.activeLastNameField;
+            }
+            set {
+                this.activeLastNameField = value;
+            }
+        }
+        
+        public System.DateTime LastUpdated {
+            get {
+                return this.lastUpdatedField;
+            }
+            set {
+                this.lastUpdatedField = value;
+            }
+        }
+        
+        public string LastUpdatedBy {
+            get {
+                return this.lastUpdatedByField;
+            }
+            set {
+                this.lastUpdatedByField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool DeleteFlag {
+            get {
+                return this.deleteFlagField;
+            }
+            set {
+                this.deleteFlagField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DeleteFlagSpecified {
+            get {
+                return this.deleteFlagFieldSpecified;
+            }
+            set {
+                this.deleteFlagFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://siebel.com/services/MSL_partyUpdateNotificationRequest/1.1")]
+    public partial class MessageCustomerPartyRelationship {
+        
+        private string relatedPartyIdField;
+        
+        private string relationshipTypeField;
+        
+        private string rBActBehalfField;
+        
+        private string rBRelValueField;
+        
+        private string rBCommentField;
+        
+        private string rBPGMembReasonField;
+        
+        private string rBGCCGroupTypeField;
+        
+        private System.DateTime lastUpdatedField;
+        
+        private string lastUpdatedByField;
+        
+        private bool deleteFlagField;
+        
+        private bool deleteFlagFieldSpecified;
+
+        public string RelatedPartyId {
+            get {
+                return this.relatedPartyIdField;
+            }
+            set {
+                this.relatedPartyIdField = value;
+            }
+        }
+        
+        public string RelationshipType {
+            get {
+                return this.relationshipTypeField;
+            }
+            set {
+                this.relationshipTypeField = value;
+            }
+        }
+        
+        public string RBActBehalf {
+            get {
+                return this.rBActBehalfField;
+            }
+            set {
+                this.rBActBehalfField = value;
+            }
+        }
+        
+        public string RBRelValue {
+            get {
+                return this.rBRelValueField;
+            }
+            set {
+                this.rBRelValueField = value;
+            }
+        }
+        
+        public string RBComment {
+            get {
+                return this.rBCommentField;
+            }
+            set {
+                this.rBCommentField = value;
+            }
+        }
+        
+        public string RBPGMembReason {
+            get {
+                return this.rBPGMembReasonField;
+            }
+            set {
+                this.rBPGMembReasonField = value;
+            }
+        }
+        
+        public string RBGCCGroupType {
+            get {
+                return this.rBGCCGroupTypeField;
+            }
+            set {
+                this.rBGCCGroupTypeField = value;
+            }
+        }
+        
+        public System.DateTime LastUpdated {
+            get {
+                return this.lastUpdatedField;
+            }
+            set {
+                this.lastUpdatedField = value;
+            }
+        }
+        
+        public string LastUpdatedBy {
+            get {
+                return this.lastUpdatedByField;
+            }
+            set {
+                this.lastUpdatedByField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool DeleteFlag {
+            get {
+                return this.deleteFlagField;
+            }
+            set {
+                this.deleteFlagField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DeleteFlagSpecified {
+            get {
+                return this.deleteFlagFieldSpecified;
+            }
+            set {
+                this.deleteFlagFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://siebel.com/services/MSL_partyUpdateNotificationResponse/1.1")]
+    public partial class Message1 : TifCommon {
+    }
+}
+
+namespace SubjectDirectory.WebService {
+    using System;
+    using System.Web.Services;
+    
+    [System.Web.Services.WebServiceBindingAttribute(Name="SubjectDirectoryServiceForTIFSoap", Namespace="http://schema.bank.example/SubjectDirectory")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SubjectDirectory.WebService.PartyUpdateNotificationResponse.TifCommon))]
+    public interface ISubjectDirectoryServiceForTIFSoap {
+        [return: System.Xml.Serialization.XmlElementAttribute("Message", Namespace="http://siebel.com/services/MSL_partyUpdateNotificationResponse/1.1")]
+        [System.Web.Services.WebMethodAttribute()]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schema.bank.example/SubjectDirectory/PartyUpdateNotification", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        SubjectDirectory.WebService.PartyUpdateNotificationResponse.Message PartyUpdateNotification([System.Xml.Serialization.XmlElementAttribute("Message", Namespace="http://siebel.com/services/MSL_partyUpdateNotificationRequest/1.1")] SubjectDirectory.WebService.PartyUpdateNotificationRequest.Message request);
+        
+        [return: System.Xml.Serialization.XmlElementAttribute("GetStatusResponse", Namespace="http://integration.example/tif/plugin/getstatus/1.0")]
+        [System.Web.Services.WebMethodAttribute()]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schema.bank.example/SubjectDirectory/GetStatus", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        comGetStatusResponse GetStatus([System.Xml.Serialization.XmlElementAttribute("GetStatusRequest", Namespace="http://integration.example/tif/plugin/getstatus/1.0")] comGetStatusRequest request);
+        
+        [return: System.Xml.Serialization.XmlElementAttribute("GetIdentityResponse", Namespace="http://integration.example/tif/plugin/getidentity/1.0")]
+        [System.Web.Services.WebMethodAttribute()]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schema.bank.example/SubjectDirectory/GetIdentity", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        comGetIdentityResponse GetIdentity([System.Xml.Serialization.XmlElementAttribute("GetIdentityRequest", Namespace="http://integration.example/tif/plugin/getidentity/1.0")] comGetIdentityRequest request);
+        
+        [return: System.Xml.Serialization.XmlElementAttribute("GetErrorCodesResponse", Namespace="http://integration.example/tif/plugin/geterrorcodes/1.0")]
+        [System.Web.Services.WebMethodAttribute()]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schema.bank.example/SubjectDirectory/GetErrorCodes", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        comGetErrorCodesResponse GetErrorCodes([System.Xml.Serialization.XmlElementAttribute("GetErrorCodesRequest", Namespace="http://integration.example/tif/plugin/geterrorcodes/1.0")] comGetErrorCodesRequest request);
+    }
+    
+    [System.ComponentModel.ToolboxItemAttribute(false)]
+    [System.Web.Services.WebServiceAttribute(Namespace="http://tempuri.org/")]
+    [System.Web.Services.WebServiceBindingAttribute(ConformsTo=System.Web.Services.WsiProfiles.BasicProfile1_1)]
+    public partial class test : System.Web.Services.WebService, global::test.ISubjectDirectoryServiceForTIFSoapTemp {
+    }
+}
+
+namespace test {
+    
+    [System.Web.Services.WebServiceBindingAttribute(Name="SubjectDirectoryServiceForTIFSoap", Namespace="http://schema.bank.example/SubjectDirectory")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TifCommon))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    public interface ISubjectDirectoryServiceForTIFSoapTemp {
+        [return: System.Xml.Serialization.XmlElementAttribute("Message", Namespace="http://siebel.com/services/MSL_partyUpdateNotificationResponse/1.1")]
+        [System.Web.Services.WebMethodAttribute()]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schema.bank.example/SubjectDirectory/PartyUpdateNotification", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        Message1 PartyUpdateNotification([System.Xml.Serialization.XmlElementAttribute(Namespace="http://siebel.com/services/MSL_partyUpdateNotificationRequest/1.1")] Message Message);
+    }
+}

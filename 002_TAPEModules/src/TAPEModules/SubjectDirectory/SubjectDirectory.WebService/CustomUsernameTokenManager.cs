@@ -1,0 +1,21 @@
+using Framework.BusinessLogic;
+using Microsoft.Web.Services3.Security.Tokens;
+using SubjectDirectory.Base.BusinessLogic;
+using System;
+
+namespace SubjectDirectory.WebService
+{
+    public class CustomUsernameTokenManager : UsernameTokenManager
+    {
+        protected override string AuthenticateToken(UsernameToken token)
+        {
+            var externalSystemBLC = ExternalSystemBLC.Instance;
+            var externalSystem = externalSystemBLC.Get(token.Username);
+            if (externalSystem == null)
+            {
+                throw new UnauthorizedAccessException("Unknown external system.");
+            }
+            return token.Password;
+        }
+    }
+}

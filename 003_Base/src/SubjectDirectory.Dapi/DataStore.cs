@@ -1,0 +1,16 @@
+using Framework.DataStore;
+using System.Configuration;
+
+namespace SubjectDirectory.Base.DataAccess
+{
+    public class DataStore
+    {
+        public static IDataStore Instance {
+            get { return instance; }
+        }
+        static readonly IDataStore instance = DataStoreFactory.Construct((ConnectionStringSettings)ConfigurationManager.ConnectionStrings["SubjectDirectory.ConnectionString"]);
+
+        private DataStore() {
+        }
+    }
+}
