@@ -14,3 +14,8 @@ namespace SubjectDirectory.Base.DataAccess
         }
     }
 }
+
+// The namespace some DACs import for the DataStore above.
+namespace SubjectDirectory.Base.DataStore
+{
+}

@@ -1,3 +1,4 @@
+using Framework;
 using Framework.DataAccess;
 using Framework.DataStore;
 using Framework.Model;

@@ -24,7 +24,7 @@ namespace SubjectDirectory.Base.DataAccess
 
         public override Framework.DataStore.IDataCommand CreateGetListDataCommand()
         {
-            var command = DataStore.DataStore.Instance.CreateCommand(System.Data.CommandType.Text, "select * from AV_LEGALFORM");
+            var command = DataStore.Instance.CreateCommand(System.Data.CommandType.Text, "select * from AV_LEGALFORM");
 
             command.Parameters.Add(Framework.DataStore.DataType.DataSet, System.Data.ParameterDirection.Output, "Result");
 

@@ -26,7 +26,7 @@ namespace SubjectDirectory.Base.DataAccess
 
         public override IDataCommand CreateGetListDataCommand()
 		{
-			IDataCommand result = DataStore.DataStore.Instance.CreateCommand(CommandType.StoredProcedure, "ATTRIBUTECATEGORY_PKG.GetList");
+			IDataCommand result = DataStore.Instance.CreateCommand(CommandType.StoredProcedure, "ATTRIBUTECATEGORY_PKG.GetList");
 			result.Parameters.Add(Framework.DataStore.DataType.RefCursor, ParameterDirection.Output, "Result");
             return result;
         }

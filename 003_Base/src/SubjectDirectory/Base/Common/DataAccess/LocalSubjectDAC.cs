@@ -57,7 +57,7 @@ namespace SubjectDirectory.Base.DataAccess
 
 			string condition = mask.Format(new AttributeMaskFormatter());
 
-			IDataCommand command = DataStore.DataStore.Instance.CreateCommand(CommandType.StoredProcedure, "SUBJECT_PKG.GetListBySubjectIdCondition");
+			IDataCommand command = DataStore.Instance.CreateCommand(CommandType.StoredProcedure, "SUBJECT_PKG.GetListBySubjectIdCondition");
 			command.Parameters.Add(Framework.DataStore.DataType.LargeVarchar, ParameterDirection.Input, "ExternalSystemId");
 			command.Parameters.Add(Framework.DataStore.DataType.LargeVarchar, ParameterDirection.Input, "Condition");
 			command.Parameters.Add(Framework.DataStore.DataType.Number, ParameterDirection.Input, "MaxCount");
