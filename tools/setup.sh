@@ -15,7 +15,7 @@ fi
 cluster=$(pg_lsclusters -h | awk 'NR==1 {print $1" "$2}')
 pg_ctlcluster $cluster start 2>/dev/null || true
 until su postgres -c "pg_isready -q -h 127.0.0.1"; do sleep 1; done
-su postgres -c "psql -qtAc \"select 1 from pg_roles where rolname = 'subjectdirectory'\"" | grep -q 1 ||
+[ "$(su postgres -c "psql -qtAc \"select 1 from pg_roles where rolname = 'subjectdirectory'\"")" = 1 ] ||
     su postgres -c "psql -qc \"create role subjectdirectory login password 'subjectdirectory'\""
 
 # (Re)creates a database from the schema script: tools/setup.sh createdb NAME
