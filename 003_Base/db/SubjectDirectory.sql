@@ -131,11 +131,14 @@ end $$;
 -- subject attributes
 
 create schema subjectattribute_pkg;
+-- the subject attribute columns of every subject attribute cursor
+create view subjectattribute_pkg.subjectattributeview as
+select id, subject_id as subjectid, attribute_id as attributeid, value, externalreference, isvalid_flag as isvalid, timestamp
+from subjectattribute;
+
 create function subjectattribute_pkg.getentity(entityid integer, out result refcursor) language plpgsql as $$
 begin
-    open result for
-        select id, subject_id as subjectid, attribute_id as attributeid, value, externalreference, isvalid_flag as isvalid, timestamp
-        from subjectattribute where id = entityid;
+    open result for select * from subjectattribute_pkg.subjectattributeview where id = entityid;
 end $$;
 
 create function subjectattribute_pkg.insertentity(subjectid integer, attributeid integer, value varchar, externalreference varchar,
@@ -242,20 +245,22 @@ end $$;
 
 create schema subject_pkg;
 
+-- the subject's first valid value of the attribute
+create function subject_pkg.attributevalue(subjectid integer, attributecode varchar) returns varchar language sql stable as $$
+select a.value from subjectattribute a join attribute r on r.id = a.attribute_id
+where a.subject_id = subjectid and a.isvalid_flag = 'Y' and r.code = attributecode order by a.id limit 1
+$$;
+
 -- the subject columns of every subject cursor; the report columns serve SubjectSuccessorReport
 create view subject_pkg.subjectview as
 select s.id, s.code, s.subjecttype_id as subjecttypeid, s.name, s.successor_id as successorid, s.status, s.statusdate,
     s.lastupdate, s.isdirty_flag as isdirty, s.timestamp,
     s.id as entity_id, t.code as subjecttype_code, coalesce(s.status, '') as status_code,
     coalesce(s.statusdate, timestamp '0001-01-01') as status_date,
-    coalesce((select a.value from subjectattribute a join attribute r on r.id = a.attribute_id
-        where a.subject_id = s.id and a.isvalid_flag = 'Y' and r.code = 'RC' order by a.id limit 1), '') as rc,
-    coalesce((select a.value from subjectattribute a join attribute r on r.id = a.attribute_id
-        where a.subject_id = s.id and a.isvalid_flag = 'Y' and r.code = 'IC' order by a.id limit 1), '') as ic,
-    coalesce((select a.value from subjectattribute a join attribute r on r.id = a.attribute_id
-        where a.subject_id = s.id and a.isvalid_flag = 'Y' and r.code = 'SWIFT' order by a.id limit 1), '') as swift,
-    coalesce((select a.value from subjectattribute a join attribute r on r.id = a.attribute_id
-        where a.subject_id = s.id and a.isvalid_flag = 'Y' and r.code = 'StockExchangeListedCompany' order by a.id limit 1), 'N') as quoted
+    coalesce(subject_pkg.attributevalue(s.id, 'RC'), '') as rc,
+    coalesce(subject_pkg.attributevalue(s.id, 'IC'), '') as ic,
+    coalesce(subject_pkg.attributevalue(s.id, 'SWIFT'), '') as swift,
+    coalesce(subject_pkg.attributevalue(s.id, 'StockExchangeListedCompany'), 'N') as quoted
 from subject s left join subjecttype t on t.id = s.subjecttype_id;
 
 -- opens the subject and subject attribute cursors for the subjects whose ids the condition selects, at most maxcount of them
@@ -266,8 +271,8 @@ declare
 begin
     open subjectcursor for execute 'select * from subject_pkg.subjectview where id in (' || ids || ') order by id';
     open subjectattributecursor for execute
-        'select id, subject_id as subjectid, attribute_id as attributeid, value, externalreference, isvalid_flag as isvalid, timestamp
-         from subjectattribute where isvalid_flag = ''Y'' and subject_id in (' || ids || ') order by subject_id, id';
+        'select * from subjectattribute_pkg.subjectattributeview where isvalid = ''Y'' and subjectid in (' || ids || ')
+         order by subjectid, id';
 end $$;
 
 create function subject_pkg.getentity(entityid integer, out subjectcursor refcursor, out subjectattributecursor refcursor)
@@ -309,8 +314,8 @@ begin
         'select v.*, e.localcode from subject_pkg.subjectview v join externalsystemsubject e on e.subject_id = v.id
          where e.externalsystem_id = %s and v.id in (%s) order by v.id, e.localcode', externalsystemid, ids);
     open subjectattributecursor for execute
-        'select id, subject_id as subjectid, attribute_id as attributeid, value, externalreference, isvalid_flag as isvalid, timestamp
-         from subjectattribute where isvalid_flag = ''Y'' and subject_id in (' || ids || ') order by subject_id, id';
+        'select * from subjectattribute_pkg.subjectattributeview where isvalid = ''Y'' and subjectid in (' || ids || ')
+         order by subjectid, id';
 end $$;
 
 -- the subject and its successors, following SuccessorId
