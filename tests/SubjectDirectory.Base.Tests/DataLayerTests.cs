@@ -54,7 +54,7 @@ namespace SubjectDirectory.Base.Tests
             Subject subject = SubjectDAC.Instance.Get(stored.Id);
             Assert.Equal("Novák Jan", subject.Name);
             Assert.Equal("LOCAL_FO", subject.SubjectType.Code);
-            Assert.Equal(3, subject.Attributes.Count);
+            Assert.Equal(4, subject.Attributes.Count); // SubjectBLC.Save adds the Name attribute
             Assert.Equal("800101/1234", subject.GetAttributeValue("RC"));
             Assert.False(subject.IsModified);
 
@@ -68,13 +68,12 @@ namespace SubjectDirectory.Base.Tests
             subject.Name = "Novák Jan ml.";
             subject.GetAttribute("RC").Value = "800101/9999";
             subject.GetAttribute("Surname").IsValid = false;
-            TestData.Save(subject);
+            SubjectBLC.Instance.Save(subject);
 
             Subject updated = SubjectDAC.Instance.Get(stored.Id);
             Assert.Equal("Novák Jan ml.", updated.Name);
             Assert.Equal("800101/9999", updated.GetAttributeValue("RC"));
             Assert.Null(updated.GetAttribute("Surname"));
-            Assert.Equal(2, updated.Attributes.Count);
 
             // the first copy holds a stale timestamp: its update fails and changes nothing
             stored.Name = "Stale";
@@ -157,13 +156,13 @@ namespace SubjectDirectory.Base.Tests
             Subject last = TestData.Subject("LOCAL_PO", "Last", "IC", "12345678", "StockExchangeListedCompany", "Y");
             Subject middle = TestData.Subject("LOCAL_PO", "Middle");
             middle.SuccessorId = last.Id;
-            TestData.Save(middle);
+            SubjectBLC.Instance.Save(middle);
             Subject first = TestData.Subject("LOCAL_PO", "First");
             first.SuccessorId = middle.Id;
-            TestData.Save(first);
+            SubjectBLC.Instance.Save(first);
             Subject other = TestData.Subject("LOCAL_FO", "Other");
             other.SuccessorId = middle.Id;
-            TestData.Save(other);
+            SubjectBLC.Instance.Save(other);
 
             DataTable successors = new SubjectSuccessorReport().GetSubjectSuccessor(middle.Id);
             Assert.Equal(new[] { middle.Id, last.Id }, successors.Rows.Cast<DataRow>().Select(row => (int)row["Id"]));

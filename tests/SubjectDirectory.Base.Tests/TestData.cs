@@ -1,7 +1,5 @@
 using System;
-using Framework.Transactions;
 using SubjectDirectory.Base.BusinessLogic;
-using SubjectDirectory.Base.DataAccess;
 using SubjectDirectory.Model;
 
 namespace SubjectDirectory.Base.Tests
@@ -23,44 +21,8 @@ namespace SubjectDirectory.Base.Tests
             {
                 subject.Attributes.Add(new SubjectAttribute { AttributeId = AttributeBLC.Instance.Get(attributes[i]).Id, Value = attributes[i + 1], IsValid = true });
             }
-            Save(subject);
+            SubjectBLC.Instance.Save(subject);
             return subject;
-        }
-
-        public static void Save(Subject subject)
-        {
-            using (TransactionContext context = TransactionContextFactory.EnterContext(TransactionAffinity.Default))
-            {
-                if (subject.IsStored)
-                {
-                    SubjectDAC.Instance.Update(subject);
-                }
-                else
-                {
-                    SubjectDAC.Instance.Insert(subject);
-                }
-                foreach (SubjectAttribute attribute in subject.Attributes)
-                {
-                    if (!attribute.IsModified)
-                    {
-                        continue;
-                    }
-                    if (!attribute.IsValid)
-                    {
-                        SubjectAttributeDAC.Instance.Delete(attribute);
-                    }
-                    else if (attribute.IsStored)
-                    {
-                        SubjectAttributeDAC.Instance.Update(attribute);
-                    }
-                    else
-                    {
-                        attribute.SubjectId = subject.Id;
-                        SubjectAttributeDAC.Instance.Insert(attribute);
-                    }
-                }
-                context.VoteCommit();
-            }
         }
     }
 }

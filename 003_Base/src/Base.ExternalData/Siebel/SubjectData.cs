@@ -7,7 +7,7 @@ using System.Globalization;
 using SubjectDirectory.Base.BusinessLogic;
 using SubjectDirectory.Base.BusinessLogic.DataType;
 using SubjectDirectory.Base.BusinessLogic.Siebel;
-using SubjectDirectory.ExternalData;
+using SubjectDirectory.Base.ExternalData;
 using SubjectDirectory.Model;
 using TIF.Connector.Net3;
 
