@@ -17,6 +17,13 @@ namespace SubjectDirectory.Base.Tests
             return subject.Attributes.Where(a => a.IsValid && a.Attribute.Code == attributeCode).Select(a => a.Value).OrderBy(v => v).ToArray();
         }
 
+        private static System.Xml.XmlDocument Xml(string value)
+        {
+            System.Xml.XmlDocument document = new System.Xml.XmlDocument();
+            document.LoadXml(value);
+            return document;
+        }
+
         [Fact]
         public void PrivatePartyIsImportedWithItsDetailsAndUpdatedOnTheNextImport()
         {
@@ -71,13 +78,6 @@ namespace SubjectDirectory.Base.Tests
             Assert.Empty(Values(updated, "LEI"));
             Assert.Equal(new[] { "800101/1234" }, Values(updated, "RC"));
             Assert.Equal(new[] { "1-PRIV1" }, Values(updated, "SubjectIdentifier.SIEBEL"));
-        }
-
-        private static System.Xml.XmlDocument Xml(string value)
-        {
-            System.Xml.XmlDocument document = new System.Xml.XmlDocument();
-            document.LoadXml(value);
-            return document;
         }
 
         [Fact]
