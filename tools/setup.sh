@@ -2,7 +2,7 @@
 # Installs what the program needs (Debian packages) and starts PostgreSQL with the program's role.
 set -euo pipefail
 
-packages="mono-complete postgresql"
+packages="mono-complete postgresql nginx-light mono-fastcgi-server4 curl"
 missing=""
 for package in $packages; do
     dpkg -s "$package" >/dev/null 2>&1 || missing="$missing $package"
