@@ -44,8 +44,8 @@ nginx -c $run/nginx.conf
 
 url=http://127.0.0.1:$port/SubjectDirectory.asmx
 for i in $(seq 60); do
-    curl -sf -o /dev/null "$url?wsdl" && break
+    curl -sf -o /dev/null "$url?wsdl" && { echo "$url"; exit 0; }
     sleep 1
 done
-curl -sf -o /dev/null "$url?wsdl" || { echo "The service did not start; see $run/fastcgi-mono-server4.log" >&2; exit 1; }
-echo "$url"
+echo "The service did not start; see $run/fastcgi-mono-server4.log" >&2
+exit 1

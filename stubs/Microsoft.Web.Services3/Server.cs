@@ -46,6 +46,8 @@ namespace Microsoft.Web.Services3
 
     public class WebServicesExtension : SoapExtension
     {
+        private static readonly Lazy<UsernameTokenManager> tokenManager = new Lazy<UsernameTokenManager>(CreateTokenManager);
+
         public override object GetInitializer(LogicalMethodInfo methodInfo, SoapExtensionAttribute attribute)
         {
             return null;
@@ -80,7 +82,7 @@ namespace Microsoft.Web.Services3
                         if (tokenElement != null)
                         {
                             token = new UsernameToken(tokenElement);
-                            CreateTokenManager().VerifyToken(token);
+                            tokenManager.Value.VerifyToken(token);
                             RequestSoapContext.Current.IdentityToken = token;
                         }
                     }

@@ -130,8 +130,7 @@ namespace SubjectDirectory.Base.Tests
             Subject subject = TestData.Subject("LOCAL_PO", "Mapped", "IC", u);
             ExternalSystem loans = ExternalSystemBLC.Instance.Get("LOANS");
 
-            ExternalSystemSubject mapping = new ExternalSystemSubject { SubjectId = subject.Id, ExternalSystemId = loans.Id, LocalCode = u + "-1" };
-            ExternalSystemSubjectBLC.Instance.Save(mapping);
+            TestData.Map(subject, "LOANS", u + "-1");
 
             Assert.Equal(subject.Id, ExternalSystemSubjectBLC.Instance.GetByExternalCode(loans, u + "-1").SubjectId);
             Assert.Null(ExternalSystemSubjectBLC.Instance.GetByExternalCode(ExternalSystemBLC.Instance.Get("CARDS"), u + "-1"));
