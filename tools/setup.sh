@@ -13,8 +13,9 @@ if [ -n "$missing" ]; then
 fi
 
 cluster=$(pg_lsclusters -h | awk 'NR==1 {print $1" "$2}')
-pg_ctlcluster $cluster start 2>/dev/null || true
-until su postgres -c "pg_isready -q -h 127.0.0.1"; do sleep 1; done
+pg_ctlcluster $cluster start || true  # exits 2 when the cluster is already running
+for i in $(seq 60); do su postgres -c "pg_isready -q -h 127.0.0.1" && break; sleep 1; done
+su postgres -c "pg_isready -q -h 127.0.0.1" || { tail -20 /var/log/postgresql/*.log >&2; exit 1; }
 [ "$(su postgres -c "psql -qtAc \"select 1 from pg_roles where rolname = 'subjectdirectory'\"")" = 1 ] ||
     su postgres -c "psql -qc \"create role subjectdirectory login password 'subjectdirectory'\""
 

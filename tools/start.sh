@@ -44,8 +44,9 @@ nginx -c $run/nginx.conf
 
 url=http://127.0.0.1:$port/SubjectDirectory.asmx
 for i in $(seq 60); do
-    curl -sf -o /dev/null "$url?wsdl" && { echo "$url"; exit 0; }
+    curl -sf --max-time 10 -o /dev/null "$url?wsdl" && { echo "$url"; exit 0; }
     sleep 1
 done
-echo "The service did not start; see $run/fastcgi-mono-server4.log" >&2
+echo "The service did not start; $run/fastcgi-mono-server4.log ends:" >&2
+tail -20 $run/fastcgi-mono-server4.log >&2
 exit 1

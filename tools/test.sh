@@ -6,4 +6,4 @@ bash tools/stop.sh
 bash tools/setup.sh createdb subjectdirectory
 trap 'bash tools/stop.sh' EXIT
 bash tools/start.sh
-dotnet test tests/SubjectDirectory.Base.Tests
+timeout 1800 dotnet test tests/SubjectDirectory.Base.Tests
