@@ -13,7 +13,10 @@ if [ -n "$missing" ]; then
 fi
 
 cluster=$(pg_lsclusters -h | awk 'NR==1 {print $1" "$2}')
-pg_ctlcluster $cluster start || true  # exits 2 when the cluster is already running
+su postgres -c "pg_isready -q -h 127.0.0.1" || {
+    rm -f /var/run/postgresql/.s.PGSQL.*.lock  # a killed server's lock would stop the start
+    pg_ctlcluster $cluster start || true
+}
 for i in $(seq 60); do su postgres -c "pg_isready -q -h 127.0.0.1" && break; sleep 1; done
 su postgres -c "pg_isready -q -h 127.0.0.1" || { tail -20 /var/log/postgresql/*.log >&2; exit 1; }
 [ "$(su postgres -c "psql -qtAc \"select 1 from pg_roles where rolname = 'subjectdirectory'\"")" = 1 ] ||
