@@ -392,7 +392,8 @@ insert into subjecttype (code, name) values
     ('BANK', 'Banka'), ('UNKNOWN', 'Neznámý');
 
 insert into externalsystem (code, name) values
-    ('ESSK', 'Evidence subjektů'), ('LOANS', 'Úvěrový systém'), ('CARDS', 'Karetní systém');
+    ('ESSK', 'Evidence subjektů'), ('LOANS', 'Úvěrový systém'), ('CARDS', 'Karetní systém'),
+    ('TIF', 'Integrační sběrnice TIF');
 
 insert into attribute (code, name, attributecategory_id, valuedatatype_id, isreadonly_flag)
 select v.code, v.name, c.id, d.id, v.isreadonly

@@ -10,6 +10,7 @@ namespace SubjectDirectory.Base.Tests
     /// <summary>
     /// SubjectDirectoryService over SOAP, as the external system LOANS calls it.
     /// </summary>
+    [Collection("Program")]
     public class SubjectDirectoryServiceTests
     {
         private static readonly XNamespace Sd = "http://schema.bank.example/SubjectDirectory";

@@ -50,14 +50,22 @@ namespace SubjectDirectory.Base.Tests
         /// </summary>
         public static XElement Call(string service, XName method, string user, params object[] parameters)
         {
+            return Call(service, method.NamespaceName + "/" + method.LocalName, user, new XElement(method, parameters));
+        }
+
+        /// <summary>
+        /// Sends <paramref name="request"/> as the body with the SOAPAction <paramref name="action"/>.
+        /// </summary>
+        public static XElement Call(string service, string action, string user, XElement request)
+        {
             XElement token = user == null ? null : new XElement(Wsse + "Security",
                 new XElement(Wsse + "UsernameToken", new XElement(Wsse + "Username", user), new XElement(Wsse + "Password", "password")));
-            XElement envelope = new XElement(Envelope + "Envelope", new XElement(Envelope + "Header", token), new XElement(Envelope + "Body", new XElement(method, parameters)));
+            XElement envelope = new XElement(Envelope + "Envelope", new XElement(Envelope + "Header", token), new XElement(Envelope + "Body", request));
 
             using (WebClient client = new WebClient { Encoding = Encoding.UTF8 })
             {
                 client.Headers[HttpRequestHeader.ContentType] = "text/xml; charset=utf-8";
-                client.Headers["SOAPAction"] = "\"" + method.NamespaceName + "/" + method.LocalName + "\"";
+                client.Headers["SOAPAction"] = "\"" + action + "\"";
                 string response;
                 try
                 {

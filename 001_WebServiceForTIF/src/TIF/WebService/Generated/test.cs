@@ -1,4 +1,4 @@
-namespace test {
+namespace SubjectDirectory.WebService.PartyUpdateNotificationRequest {
     using System.Xml.Serialization;
     using System;
     using System.Diagnostics;
@@ -102,47 +102,6 @@ namespace test {
             }
             set {
                 this.deleteFlagFieldSpecified = value;
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://siebel.com/services/MSL_partyUpdateNotificationResponse/1.1")]
-    public abstract partial class TifCommon {
-        
-        private string rESULT_CODEField;
-        
-        private string eRROR_CODEField;
-        
-        private string eRROR_DESCField;
-
-        public string RESULT_CODE {
-            get {
-                return this.rESULT_CODEField;
-            }
-            set {
-                this.rESULT_CODEField = value;
-            }
-        }
-
-        public string ERROR_CODE {
-            get {
-                return this.eRROR_CODEField;
-            }
-            set {
-                this.eRROR_CODEField = value;
-            }
-        }
-
-        public string ERROR_DESC {
-            get {
-                return this.eRROR_DESCField;
-            }
-            set {
-                this.eRROR_DESCField = value;
             }
         }
     }
@@ -1257,12 +1216,57 @@ namespace test {
         }
     }
     
+}
+
+namespace SubjectDirectory.WebService.PartyUpdateNotificationResponse {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://siebel.com/services/MSL_partyUpdateNotificationResponse/1.1")]
+    public abstract partial class TifCommon {
+        
+        private string rESULT_CODEField;
+        
+        private string eRROR_CODEField;
+        
+        private string eRROR_DESCField;
+
+        public string RESULT_CODE {
+            get {
+                return this.rESULT_CODEField;
+            }
+            set {
+                this.rESULT_CODEField = value;
+            }
+        }
+
+        public string ERROR_CODE {
+            get {
+                return this.eRROR_CODEField;
+            }
+            set {
+                this.eRROR_CODEField = value;
+            }
+        }
+
+        public string ERROR_DESC {
+            get {
+                return this.eRROR_DESCField;
+            }
+            set {
+                this.eRROR_DESCField = value;
+            }
+        }
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://siebel.com/services/MSL_partyUpdateNotificationResponse/1.1")]
-    public partial class Message1 : TifCommon {
+    public partial class Message : TifCommon {
     }
 }
 
@@ -1299,18 +1303,21 @@ namespace SubjectDirectory.WebService {
     [System.Web.Services.WebServiceAttribute(Namespace="http://tempuri.org/")]
     [System.Web.Services.WebServiceBindingAttribute(ConformsTo=System.Web.Services.WsiProfiles.BasicProfile1_1)]
     public partial class test : System.Web.Services.WebService, global::test.ISubjectDirectoryServiceForTIFSoapTemp {
+        public PartyUpdateNotificationResponse.Message PartyUpdateNotification(PartyUpdateNotificationRequest.Message Message) {
+            return new SubjectDirectoryServiceForTIF().PartyUpdateNotification(Message);
+        }
     }
 }
 
 namespace test {
     
     [System.Web.Services.WebServiceBindingAttribute(Name="SubjectDirectoryServiceForTIFSoap", Namespace="http://schema.bank.example/SubjectDirectory")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TifCommon))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SubjectDirectory.WebService.PartyUpdateNotificationResponse.TifCommon))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
     public interface ISubjectDirectoryServiceForTIFSoapTemp {
         [return: System.Xml.Serialization.XmlElementAttribute("Message", Namespace="http://siebel.com/services/MSL_partyUpdateNotificationResponse/1.1")]
         [System.Web.Services.WebMethodAttribute()]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schema.bank.example/SubjectDirectory/PartyUpdateNotification", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
-        Message1 PartyUpdateNotification([System.Xml.Serialization.XmlElementAttribute(Namespace="http://siebel.com/services/MSL_partyUpdateNotificationRequest/1.1")] Message Message);
+        SubjectDirectory.WebService.PartyUpdateNotificationResponse.Message PartyUpdateNotification([System.Xml.Serialization.XmlElementAttribute(Namespace="http://siebel.com/services/MSL_partyUpdateNotificationRequest/1.1")] SubjectDirectory.WebService.PartyUpdateNotificationRequest.Message Message);
     }
 }

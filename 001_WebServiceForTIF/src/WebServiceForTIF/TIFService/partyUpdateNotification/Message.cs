@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace test
+namespace SubjectDirectory.WebService.PartyUpdateNotificationRequest
 { 
     [Serializable]
     [GeneratedCodeAttribute("wsdl", "4.0.30319.1")]

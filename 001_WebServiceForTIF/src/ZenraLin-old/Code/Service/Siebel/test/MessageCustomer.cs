@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
+using SubjectDirectory.WebService.PartyUpdateNotificationRequest;
 
 namespace test
 {

@@ -1,0 +1,17 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace SubjectDirectory.WebService
+{
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://integration.example/tif/plugin/getidentity/1.0")]
+    [System.Xml.Serialization.XmlRootAttribute("GetIdentityRequest", Namespace="http://integration.example/tif/plugin/getidentity/1.0", IsNullable=false)]
+    public partial class comGetIdentityRequest
+    {
+    }
+}

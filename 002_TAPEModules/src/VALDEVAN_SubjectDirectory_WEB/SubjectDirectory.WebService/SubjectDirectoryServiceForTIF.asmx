@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" Class="SubjectDirectory.WebService.SubjectDirectoryServiceForTIF, SubjectDirectory.WebService" %>
