@@ -1,6 +1,7 @@
 #!/bin/bash
 # Starts the program: PostgreSQL with the database subjectdirectory (created if absent), then the web application
-# under fastcgi-mono-server4 behind nginx, and prints the service's URL. tools/stop.sh stops it.
+# and the ESSK and Infoklient stand-ins (under /stubs) in fastcgi-mono-server4 behind nginx, and prints the service's
+# URL. tools/stop.sh stops it.
 set -euo pipefail
 cd "$(dirname "$0")/.."
 web=$PWD/002_TAPEModules/src/VALDEVAN_SubjectDirectory_WEB/SubjectDirectory.WebService
@@ -11,7 +12,9 @@ fastcgi_port=9090
 bash tools/setup.sh
 [ "$(su postgres -c "psql -qtAc \"select 1 from pg_database where datname = 'subjectdirectory'\"")" = 1 ] ||
     bash tools/setup.sh createdb subjectdirectory
-dotnet build -v q -nologo "$web/SubjectDirectory.WebService.csproj"
+for project in "$web/SubjectDirectory.WebService.csproj" stubs/Essk/Essk.csproj stubs/Infoklient/Infoklient.csproj; do
+    dotnet build -v q -nologo "$project"
+done
 
 mkdir -p $run
 cat > $run/nginx.conf <<CONF
@@ -28,16 +31,20 @@ http {
     server {
         listen 127.0.0.1:$port;
         root $web;
+        include /etc/nginx/fastcgi_params;
+        fastcgi_param PATH_INFO "";
+        fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
         location / {
-            include /etc/nginx/fastcgi_params;
-            fastcgi_param PATH_INFO "";
-            fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
+            fastcgi_pass 127.0.0.1:$fastcgi_port;
+        }
+        location /stubs/ {
+            root $PWD;
             fastcgi_pass 127.0.0.1:$fastcgi_port;
         }
     }
 }
 CONF
-setsid fastcgi-mono-server4 /applications=/:$web /socket=tcp:127.0.0.1:$fastcgi_port \
+setsid fastcgi-mono-server4 /applications=/:$web,/stubs/Essk:$PWD/stubs/Essk,/stubs/Infoklient:$PWD/stubs/Infoklient /socket=tcp:127.0.0.1:$fastcgi_port \
     >$run/fastcgi-mono-server4.log 2>&1 </dev/null &
 echo $! >$run/fastcgi-mono-server4.pid
 nginx -c $run/nginx.conf

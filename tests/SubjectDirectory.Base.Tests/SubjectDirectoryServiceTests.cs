@@ -144,6 +144,42 @@ namespace SubjectDirectory.Base.Tests
         }
 
         [Fact]
+        public void GetSubjectByAnUnmappedEsskIdImportsTheInfoklientPartnerThatEsskNames()
+        {
+            Subject person = Stored(Call("GetSubject", Identifier("ESSK", 200001)));
+            Subject company = Stored(Call("GetSubject", Identifier("ESSK", 200002)));
+
+            Assert.Equal("LOCAL_FO", person.SubjectType.Code);
+            Assert.Equal(new[] { "850312/1234", "Svoboda", "Petr", "100001", "M-2001", "TS-2001", "TG-2001" },
+                new[] { "RC", "Surname", "Forename", "SubjectIdentifier.INFOKLIENT", "SubjectIdentifier.MIDAS", "SubjectIdentifier.TS", "SubjectIdentifier.TIGER" }.Select(code => person.GetAttributeValue(code)));
+            Assert.Contains("<Street>Vinohradská 10</Street>", person.GetAttributeValue("ResidenceAddress"));
+            Assert.Equal("LOCAL_PO", company.SubjectType.Code);
+            Assert.Equal(new[] { "45678901", "Delta Obchod s.r.o.", "112" }, new[] { "IC", "Tradename", "LegalForm" }.Select(code => company.GetAttributeValue(code)));
+            Assert.Equal(person.Id, Base.DataAccess.SubjectDAC.Instance.GetBySubjectIdentifier(new SubjectIdentifier("INFOKLIENT", "100001")).Id);
+        }
+
+        [Fact]
+        public void GetSubjectByAnUnmappedEsskIdImportsTheSiebelPartyThatEsskNames()
+        {
+            Assert.Equal("1-COMP0", Stored(Call("GetSubject", Identifier("ESSK", 200003))).Code);
+        }
+
+        [Fact]
+        public void GetSubjectByAnEsskIdThatEsskDoesNotKnowFindsTheInfoklientIdentifierLess100000()
+        {
+            int infoklientId = new Random().Next(500000000, 600000000);
+            Subject subject = TestData.Subject("LOCAL_PO", "Fallback", "SubjectIdentifier.INFOKLIENT", infoklientId.ToString());
+
+            Assert.Equal(subject.Id, Stored(Call("GetSubject", Identifier("ESSK", infoklientId + 100000))).Id);
+        }
+
+        private static Subject Stored(XElement response)
+        {
+            Assert.Equal("Success", StatusCode(response));
+            return Base.BusinessLogic.SubjectBLC.Instance.Get(int.Parse(Values(response, "Subject", "Id").Single()));
+        }
+
+        [Fact]
         public void GetLocalSubjectFindsTheCallersLocalCodeAndLogsTheCall()
         {
             string u = TestData.Unique("C");

@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" Class="Infoklient.WS4ISORServer, Infoklient" %>
