@@ -31,14 +31,10 @@ http {
     server {
         listen 127.0.0.1:$port;
         root $web;
-        include /etc/nginx/fastcgi_params;
-        fastcgi_param PATH_INFO "";
-        fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
         location / {
-            fastcgi_pass 127.0.0.1:$fastcgi_port;
-        }
-        location /stubs/ {
-            root $PWD;
+            include /etc/nginx/fastcgi_params;
+            fastcgi_param PATH_INFO "";
+            fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
             fastcgi_pass 127.0.0.1:$fastcgi_port;
         }
     }
