@@ -285,11 +285,11 @@ namespace SubjectDirectory.Base.Tests
         }
 
         [Fact]
-        public void CallsWithoutATokenOrFromAnUnknownSystemAreRefused()
+        public void CallsWithoutATokenFromAnUnknownSystemOrWithAWrongPasswordAreRefused()
         {
-            foreach (string user in new[] { null, "NOSUCHSYSTEM" })
+            foreach (string[] user in new[] { new string[] { null, null }, new[] { "NOSUCHSYSTEM", null }, new[] { "LOANS", "cards-password" } })
             {
-                XElement fault = Soap.Call("SubjectDirectory.asmx", Sd + "GetLocalSubject", user, Element("LocalCode", "X"));
+                XElement fault = Soap.Call("SubjectDirectory.asmx", Sd.NamespaceName + "/GetLocalSubject", user[0], new XElement(Sd + "GetLocalSubject", Element("LocalCode", "X")), user[1]);
                 Assert.Equal(Soap.Envelope + "Fault", fault.Name);
                 Assert.Equal("soap:Client", (string)fault.Element("faultcode"));
             }

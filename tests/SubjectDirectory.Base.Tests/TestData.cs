@@ -54,12 +54,13 @@ namespace SubjectDirectory.Base.Tests
         }
 
         /// <summary>
-        /// Sends <paramref name="request"/> as the body with the SOAPAction <paramref name="action"/>.
+        /// Sends <paramref name="request"/> as the body with the SOAPAction <paramref name="action"/>, with the password
+        /// that Web.config gives the external system unless <paramref name="password"/> is given.
         /// </summary>
-        public static XElement Call(string service, string action, string user, XElement request)
+        public static XElement Call(string service, string action, string user, XElement request, string password = null)
         {
             XElement token = user == null ? null : new XElement(Wsse + "Security",
-                new XElement(Wsse + "UsernameToken", new XElement(Wsse + "Username", user), new XElement(Wsse + "Password", "password")));
+                new XElement(Wsse + "UsernameToken", new XElement(Wsse + "Username", user), new XElement(Wsse + "Password", password ?? user.ToLowerInvariant() + "-password")));
             XElement envelope = new XElement(Envelope + "Envelope", new XElement(Envelope + "Header", token), new XElement(Envelope + "Body", request));
 
             using (WebClient client = new WebClient { Encoding = Encoding.UTF8 })

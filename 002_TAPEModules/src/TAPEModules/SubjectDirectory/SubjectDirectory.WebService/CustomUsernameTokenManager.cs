@@ -2,6 +2,7 @@ using Framework.BusinessLogic;
 using Microsoft.Web.Services3.Security.Tokens;
 using SubjectDirectory.Base.BusinessLogic;
 using System;
+using System.Configuration;
 
 namespace SubjectDirectory.WebService
 {
@@ -15,7 +16,12 @@ namespace SubjectDirectory.WebService
             {
                 throw new UnauthorizedAccessException("Unknown external system.");
             }
-            return token.Password;
+            string password = ConfigurationManager.AppSettings["SubjectDirectory.ExternalSystem." + externalSystem.Code + ".Password"];
+            if (password == null)
+            {
+                throw new UnauthorizedAccessException("No password is set for the external system.");
+            }
+            return password;
         }
     }
 }
