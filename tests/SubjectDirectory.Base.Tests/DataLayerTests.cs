@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Xml.Serialization;
 using Framework.Transactions;
 using SubjectDirectory.Base.BusinessLogic;
 using SubjectDirectory.Base.DataAccess;
@@ -117,6 +119,12 @@ namespace SubjectDirectory.Base.Tests
             icrc.Add(new AttributeLiteral(AttributeBLC.Instance.Get("IC"), u + "01"));
             icrc.Add(new AttributeLiteral(AttributeBLC.Instance.Get("RC"), u + "01"));
             Assert.Equal(new[] { novak.Id, company.Id }, search(new AttributeSearchMask(icrc), null));
+
+            XmlSerializer serializer = new XmlSerializer(typeof(AttributeLiteral));
+            StringWriter xml = new StringWriter();
+            serializer.Serialize(xml, new AttributeLiteral(AttributeBLC.Instance.Get("Tradename"), u + "FIRMA"));
+            AttributeLiteral literal = (AttributeLiteral)serializer.Deserialize(new StringReader(xml.ToString()));
+            Assert.Equal(new[] { company.Id }, search(new AttributeSearchMask(new AttributeClause(literal)), null));
 
             Subject found = SubjectDAC.Instance.GetListByAttributeMask(system, Mask("Tradename", u + "FIRMA"), null).Single();
             Assert.Equal(u + "01", found.GetAttributeValue("IC"));

@@ -36,6 +36,10 @@ namespace SubjectDirectory.Common
         }
 
 
+        public AttributeLiteral()
+        {
+        }
+
         public AttributeLiteral(Model.Attribute attribute, string value)
 		{
             this.attribute = attribute;
