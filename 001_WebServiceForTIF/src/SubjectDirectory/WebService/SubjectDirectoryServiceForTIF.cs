@@ -51,19 +51,19 @@ namespace SubjectDirectory.WebService
                 }
 
                 WriteLog("PartyUpdateNotification" + '\t' + siebelId + '\t' + status);
-                Subject subjectS = SubjectBLC.Instance.Import("SIEBEL", siebelId);
+                Subject siebelSubject = SubjectBLC.Instance.Import("SIEBEL", siebelId);
                 if (request.Customer.ListOfIdentifier != null)
                 {
                     foreach (var ident in request.Customer.ListOfIdentifier)
                     {
                         if (ident.RBPartyIdentType == "ISOR" && !ident.DeleteFlag)
                         {
-                            int subjectIdISOR = Convert.ToInt32(ident.RBIdentifierValue);
-                            var subjectISOR = SubjectBLC.Instance.Get(subjectIdISOR);
-                            if (subjectS != null && subjectISOR.Id != subjectS.Id)
+                            int subjectId = Convert.ToInt32(ident.RBIdentifierValue);
+                            var subject = SubjectBLC.Instance.Get(subjectId);
+                            if (siebelSubject != null && subject.Id != siebelSubject.Id)
                             {
-                                SubjectBLC.Instance.UpdateSubject(subjectISOR, subjectS);
-                                SubjectBLC.Instance.Save(subjectISOR);
+                                SubjectBLC.Instance.UpdateSubject(subject, siebelSubject);
+                                SubjectBLC.Instance.Save(subject);
                             }
                         }
                     }
