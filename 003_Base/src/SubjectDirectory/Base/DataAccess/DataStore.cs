@@ -8,7 +8,7 @@ namespace SubjectDirectory.Base.DataAccess
         public static IDataStore Instance {
             get { return instance; }
         }
-        static readonly IDataStore instance = DataStoreFactory.Construct((ConnectionStringSettings)ConfigurationManager.ConnectionStrings["SubjectDirectory.ConnectionString"]);
+        static readonly IDataStore instance = DataStoreFactory.Construct(ConfigurationManager.ConnectionStrings["SubjectDirectory.ConnectionString"]);
 
         private DataStore() {
         }

@@ -197,7 +197,7 @@ namespace SubjectDirectory.Base.DataAccess
         public Subject GetByExternalIdentifier(ExternalSystem externalSystem, string code) {
             IDataCommand command = DataStore.Instance.CreateCommand(CommandType.StoredProcedure, "SUBJECT_PKG.GetByExternalIdentifier");
 
-            command.Parameters.Add(DataType.String, ParameterDirection.Input, "ExternalSystemId").Value = ((DataStoreEntity)externalSystem).Id;  // IN NUMBER,
+            command.Parameters.Add(DataType.String, ParameterDirection.Input, "ExternalSystemId").Value = externalSystem.Id;  // IN NUMBER,
             command.Parameters.Add(DataType.String, ParameterDirection.Input, "Code").Value = code;                            // IN VARCHAR2,
             command.Parameters.Add(DataType.RefCursor, ParameterDirection.Output, "SubjectCursor");         // OUT REF_CURSOR,
             command.Parameters.Add(DataType.RefCursor, ParameterDirection.Output, "SubjectAttributeCursor"); // OUT REF_CURSOR);
@@ -240,7 +240,7 @@ namespace SubjectDirectory.Base.DataAccess
             command.Parameters.Add(DataType.RefCursor, ParameterDirection.Output, "SubjectCursor");         // OUT REF_CURSOR,
             command.Parameters.Add(DataType.RefCursor, ParameterDirection.Output, "SubjectAttributeCursor"); // OUT REF_CURSOR);   
             
-            command.Parameters["ExternalSystemId"].Value = ((DataStoreEntity)externalSystem).Id;
+            command.Parameters["ExternalSystemId"].Value = externalSystem.Id;
             command.Parameters["Condition"].Value = condition;
             command.Parameters["MaxCount"].Value = maxCount;
 
@@ -260,7 +260,7 @@ namespace SubjectDirectory.Base.DataAccess
             command.Parameters.Add(DataType.RefCursor, ParameterDirection.Output, "SubjectCursor");         // OUT REF_CURSOR,
             command.Parameters.Add(DataType.RefCursor, ParameterDirection.Output, "SubjectAttributeCursor"); // OUT REF_CURSOR);
 
-            command.Parameters["ExternalSystemId"].Value = ((DataStoreEntity)externalSystem).Id;
+            command.Parameters["ExternalSystemId"].Value = externalSystem.Id;
             command.Parameters["Condition"].Value = condition;
             command.Parameters["MaxCount"].Value = maxCount;
 
@@ -299,7 +299,7 @@ namespace SubjectDirectory.Base.DataAccess
             command.Parameters.Add(DataType.DateTime, ParameterDirection.Input, "p_since");                 // IN DATE,
             command.Parameters.Add(DataType.RefCursor, ParameterDirection.Output, "p_localcodes");          // OUT REF_CURSOR);
 
-            command.Parameters["p_externalsystemid"].Value = ((DataStoreEntity)externalSystem).Id;
+            command.Parameters["p_externalsystemid"].Value = externalSystem.Id;
             command.Parameters["p_since"].Value = since;
 
             using (Framework.Transactions.TransactionContext transactionContext = Framework.Transactions.TransactionContextFactory.EnterContext(Framework.Transactions.TransactionAffinity.RequiresNew)) {
