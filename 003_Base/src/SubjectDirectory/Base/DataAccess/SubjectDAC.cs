@@ -113,9 +113,7 @@ namespace SubjectDirectory.Base.DataAccess
                     entity.Attributes.Clear();
                     foreach (SubjectAttribute subjectAttribute in subjectAttributes)  {
 
-                        System.Nullable<int> subjectId = subjectAttribute.SubjectId;
-                        int entityId = entity.Id;
-                        if ((subjectId.GetValueOrDefault() != entityId || !subjectId.HasValue)) {
+                        if (subjectAttribute.SubjectId != entity.Id) {
                             throw new NotImplementedException("attribute.SubjectId != entity.Id");
                         }
 
