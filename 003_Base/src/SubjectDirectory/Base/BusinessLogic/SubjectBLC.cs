@@ -301,10 +301,10 @@ namespace SubjectDirectory.Base.BusinessLogic
             {
                 AttributeCategory subjectIdentifierCategory = AttributeCategoryBLC.Instance.Get("SubjectIdentifier");
 
-                IEnumerable<SubjectAttribute> subjectIdentifierAttributia = this.GetSubjectAttributeList(subject, subjectIdentifierCategory, true);
-                if (subjectIdentifierAttributia != null)
+                IEnumerable<SubjectAttribute> subjectIdentifierAttributes = this.GetSubjectAttributeList(subject, subjectIdentifierCategory, true);
+                if (subjectIdentifierAttributes != null)
                 {
-                    result = Base.DataAccess.SubjectDAC.Instance.GetSubjectAttributeCollision(subjectIdentifierAttributia);
+                    result = Base.DataAccess.SubjectDAC.Instance.GetSubjectAttributeCollision(subjectIdentifierAttributes);
                 }
             }
             return result;
