@@ -952,12 +952,12 @@ namespace SubjectDirectory.Base.ExternalData.Siebel
 
         public static ICollection<ExternalSubjectRelation> GetSubjectRelations(string subjectCode)
         {
-            partyRelationGetDetailedListResponseResponsePartyRelationship[] partyDetailResponseList = PartyRelationGetDetailedList(subjectCode);
+            partyRelationGetDetailedListResponseResponsePartyRelationship[] partyRelationships = PartyRelationGetDetailedList(subjectCode);
 
-            if (partyDetailResponseList.Length == 0) return new List<ExternalSubjectRelation>(0);
+            if (partyRelationships.Length == 0) return new List<ExternalSubjectRelation>(0);
 
-            List<ExternalSubjectRelation> result = new List<ExternalSubjectRelation>(partyDetailResponseList.Length);
-            foreach (partyRelationGetDetailedListResponseResponsePartyRelationship partyRelationship in partyDetailResponseList)
+            List<ExternalSubjectRelation> result = new List<ExternalSubjectRelation>(partyRelationships.Length);
+            foreach (partyRelationGetDetailedListResponseResponsePartyRelationship partyRelationship in partyRelationships)
             {
                 if (partyRelationship.RelationshipType != "GCC_MEMBER" && partyRelationship.RelationshipType != "ISPARTNER")
                 {
