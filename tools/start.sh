@@ -4,7 +4,7 @@
 # URL. tools/stop.sh stops it.
 set -euo pipefail
 cd "$(dirname "$0")/.."
-web=$PWD/002_TAPEModules/src/VALDEVAN_SubjectDirectory_WEB/SubjectDirectory.WebService
+web=$PWD/002_TAPEModules/src/SubjectDirectory/WebService
 run=/tmp/subjectdirectory
 port=8090
 fastcgi_port=9090
