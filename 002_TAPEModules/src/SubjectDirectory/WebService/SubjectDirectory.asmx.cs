@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Configuration;
 using System.IO;
 using System.Linq;
-using System.Security.Policy;
 using System.Text;
 using System.Web;
 using System.Web.Services;
@@ -18,7 +17,6 @@ using SubjectDirectory.Common;
 using SubjectDirectory.Model;
 using SubjectDirectory.CommonData.Datamart;
 using Framework.WebService;
-using System.Data.SqlClient;
 using System.Data;
 using Framework.Model;
 
