@@ -382,15 +382,15 @@ namespace SubjectDirectory.Base.ExternalData.Siebel
                     }
 
 
+                    if (!string.IsNullOrEmpty(commercialBasicInfo.registeredCountry))
+                    {
+                        attribute = AttributeBLC.Instance.Get("Country");
+                        SubjectBLC.Instance.AddAttribute(subject, attribute, commercialBasicInfo.registeredCountry);
+                    }
+
                     //additionalInfo
                     if (additionalInfo != null)
                     {
-                        if (!string.IsNullOrEmpty(commercialBasicInfo.registeredCountry))
-                        {
-                            attribute = AttributeBLC.Instance.Get("Country");
-                            SubjectBLC.Instance.AddAttribute(subject, attribute, commercialBasicInfo.registeredCountry);
-                        }
-
                         if (!string.IsNullOrEmpty(additionalInfo.segment))
                         {
                             attribute = AttributeBLC.Instance.Get("Segment");
