@@ -79,18 +79,32 @@ namespace Framework.Transactions
             {
                 return;
             }
+            List<NpgsqlConnection> connections = new List<NpgsqlConnection>();
             foreach (NpgsqlTransaction transaction in this.transactions.Values)
             {
-                NpgsqlConnection connection = transaction.Connection;
-                if (this.doomed)
+                connections.Add(transaction.Connection);
+            }
+            try
+            {
+                foreach (NpgsqlTransaction transaction in this.transactions.Values)
                 {
-                    transaction.Rollback();
+                    if (this.doomed)
+                    {
+                        transaction.Rollback();
+                    }
+                    else
+                    {
+                        transaction.Commit();
+                    }
                 }
-                else
+            }
+            finally
+            {
+                // a connection closed with its transaction still open rolls it back
+                foreach (NpgsqlConnection connection in connections)
                 {
-                    transaction.Commit();
+                    connection.Dispose();
                 }
-                connection.Dispose();
             }
         }
     }
