@@ -621,12 +621,16 @@ namespace SubjectDirectory.WebService
 
 		#endregion
 
+		// the log file is opened by one request at a time, also by SubjectDirectoryServiceForTIF, which writes to the same file
+		internal static readonly object LogLock = new object();
+
 		private void WriteLog(string message)
 		{
 			string logFile = ConfigurationManager.AppSettings["LogFile"];
 
 			if (!String.IsNullOrEmpty(logFile))
 			{				
+				lock (LogLock)
 				using (StreamWriter writer = new StreamWriter(logFile, true, Encoding.Default))
 				{
 					writer.WriteLine(DateTime.Now.ToString("s") + '\t' + message);
