@@ -131,6 +131,7 @@ namespace SubjectDirectory.WebService
             string logFile = ConfigurationManager.AppSettings["LogFile"];
             if (!String.IsNullOrEmpty(logFile))
             {
+                lock (SubjectDirectoryService.LogLock)
                 using (StreamWriter writer = new StreamWriter(logFile, true, System.Text.Encoding.Default))
                 {
                     writer.WriteLine(DateTime.Now.ToString("s") + '\t' + message);
